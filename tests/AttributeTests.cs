@@ -11,7 +11,7 @@ public class AttributeTests
 
     [Fact]
     public void CalculatedGivesBackItsExpression() =>
-        Assert.Equal("Price * Quantity", GetType().GetProperty("Total")!.GetCustomAttribute<CalculatedAttribute>()!.Expression);
+        Assert.Equal("Price * Quantity", GetType().GetProperty("Total").GetCustomAttribute<CalculatedAttribute>().Expression);
 
     [Theory]
     [InlineData(typeof(CascadeDeleteAttribute), "Lines")]
